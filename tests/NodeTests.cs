@@ -65,9 +65,9 @@ namespace PAiPO.Tests
             DataGridViewCell c = Shown(new CCellPresentation(Cell(), Color.Yellow), 3, 4, 12);
             Assert.Equal("12", c.Value);
             Assert.Equal(Color.Yellow, c.Style.BackColor);
-            QuenueNode empty = new QuenueNode { mPresentation = new CellPresentation(Cell(), Color.Blue) };
-            empty.calculate();
-            Assert.Equal(Color.White, ((CellPresentation)empty.mPresentation).mCell.Style.BackColor);
+            CellPresentation zero = new CellPresentation(Cell(), Color.Blue);
+            new QuenueNode { mPresentation = zero }.calculate();
+            Assert.Equal(Color.White, zero.mCell.Style.BackColor);
             Assert.Equal(Color.White, Shown(new ACellPresentation(Cell(), Color.Red), 0, 4, 12).Style.BackColor);
             Assert.Equal(Color.Red, Shown(new ACellPresentation(Cell(), Color.Red), 0.5f, 4, 12).Style.BackColor);
             DataGridViewCell text = Shown(new TextCellPresentation("пр-р 1:1", Cell(), Color.Gray), 0, 0, 0);
