@@ -171,5 +171,10 @@ namespace PAiPO
             mCell.Style.BackColor = mColor;
             mCell.Value = text;
         }
+
+        public override CellPresentation clone()
+        {
+            return new TextCellPresentation(text, mCell, mColor);
+        }
     }
 }

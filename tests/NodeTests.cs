@@ -73,6 +73,7 @@ namespace PAiPO.Tests
             DataGridViewCell text = Shown(new TextCellPresentation("пр-р 1:1", Cell(), Color.Gray), 0, 0, 0);
             Assert.Equal("пр-р 1:1", text.Value);
             Assert.Equal(Color.Gray, text.Style.BackColor);
+            Assert.Equal("пр-р 1:1", Shown(new TextCellPresentation("пр-р 1:1", Cell(), Color.Gray).clone(), 3, 4, 12).Value);
         }
     }
 }
