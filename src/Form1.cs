@@ -285,7 +285,7 @@ namespace PAiPO
             for (int i = 0; i < aWidth; i++)
             {
                 // Only the bottom processor row reads A from the queue; the rows above are fed
-                // through the links made at 225.
+                // through the links made above.
                 mProcessors[bHeight - 1][i].mInA = mANodes[0][i].mNext;
                 int ndcol = i + delta2 + deltaJ + left - cDeltaLeft - mAWidth + 1;
                 int ndrow = i - aWidth + 1 + delta2;
@@ -369,7 +369,7 @@ namespace PAiPO
                     mCNodes[i][j].mPresentation = new CellPresentation(sourceC.Rows[i].Cells[j], Color.Yellow);
                 }
             }
-            // Rows 0 and 1 are not chained from above. The links made at 331 and 344 inject
+            // Rows 0 and 1 are not chained from above. The links made below inject
             // processor output at each column's entry row.
             for (int i = 2; i < procHeight; i++)
                 for (int j = 0; j < procWidth; j++)
