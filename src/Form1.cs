@@ -602,8 +602,8 @@ namespace PAiPO
             for (int i = 0; i < mAHeight; i++)
                 for (int j = 0; j < mAWidth; j++)
                 {
-                    float i1 = (float)(i + 1);
-                    float j1 = (float)(j + 1);
+                    float i1 = i + 1;
+                    float j1 = j + 1;
                     while (i1 >= 1)
                         i1 = i1 / 10;
                     matrixA.Rows[i].Cells[j].Value = (j1 + i1).ToString();
@@ -611,8 +611,8 @@ namespace PAiPO
             for (int i = 0; i < mBHeight; i++)
                 for (int j = 0; j < mBWidth; j++)
                 {
-                    float i1 = (float)(i + 1);
-                    float j1 = (float)(j + 1);
+                    float i1 = i + 1;
+                    float j1 = j + 1;
                     while (i1 >= 1)
                         i1 = i1 / 10;
                     matrixB.Rows[i].Cells[j].Value = (j1 + i1).ToString();
