@@ -537,25 +537,25 @@ namespace PAiPO
         /// </summary>
         private void button2_Click(object sender, EventArgs e)
         {
-            Int32 mAxx,mAxy,mBxy;
+            Int32 aWidth, aHeight, bWidth;
             try
             {
-                mAxx = Int32.Parse(mAWidthText.Text);
-                mAxy = Int32.Parse(mAHeightText.Text);
-                mBxy = Int32.Parse(mBWidthText.Text);
+                aWidth = Int32.Parse(mAWidthText.Text);
+                aHeight = Int32.Parse(mAHeightText.Text);
+                bWidth = Int32.Parse(mBWidthText.Text);
             }
             catch (FormatException)
             {
                 return;
             }
-            mAWidth = mAxx;
-            mAHeight = mAxy;
-            mBWidth = mBxy;
+            mAWidth = aWidth;
+            mAHeight = aHeight;
+            mBWidth = bWidth;
             // The height of B is tied to the width of A so the product is defined. C therefore
             // takes the height of A and the width of B.
-            mBHeight = mAxx;
-            mCWidth = mBxy;
-            mCHeight = mAxy;
+            mBHeight = aWidth;
+            mCWidth = bWidth;
+            mCHeight = aHeight;
             resizeMatrices();
             // Setting RowCount to 0 clears the grids of the previous run, so stale cells are not
             // drawn.
